@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class PlayAnimationAudioButton : MonoBehaviour {
+	
+void OnMouseDown () {
+
+		 // Plays the default clip of this object's own Animation component.
+		 animation.Play();
+	audio.Play();
+	}
+}
