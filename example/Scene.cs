@@ -37,6 +37,7 @@ public class Scene {
 		Add<Sound2>("Sound2", null, true);
 		Add<Sound3>("Sound3", null, true);
 		Add<Sound4>("Sound4", null, true);
+		Input.keys.Clear();
 		foreach (GameObject o in objects) o.SendMessage("Start");
 	}
 
@@ -54,6 +55,7 @@ public class Scene {
 
 	// "click NAME", "enter" or "exit" sends that message; any other line is the keys held in this frame.
 	public void Frame(string line) {
+		Input.lastKeys = new HashSet<string>(Input.keys);
 		Input.keys.Clear();
 		if (line.StartsWith("click ")) {
 			Find(line.Substring(6))?.SendMessage("OnMouseDown");

@@ -14,7 +14,7 @@ void Start () {
 
 
 // F8 only; Sound1 through Sound4 listen on F9 through F12.
-if (Input.GetKey(KeyCode.F8)) {
+if (Input.GetKeyDown(KeyCode.F8)) {
 	
 	audio.Play();
 }

@@ -13,8 +13,8 @@ void Start () {
 
 
 
-// While F9 is held, Play is called again on every frame.
-if (Input.GetKey(KeyCode.F9)) {
+// Play is called once each time F9 goes down, not again while it is held.
+if (Input.GetKeyDown(KeyCode.F9)) {
 	
 	audio.Play();
 }

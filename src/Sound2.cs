@@ -13,7 +13,7 @@ void Start () {
 
 
 
-if (Input.GetKey(KeyCode.F10)) {
+if (Input.GetKeyDown(KeyCode.F10)) {
 	
 	// Plays the AudioSource on this same object, not another one.
 	audio.Play();

@@ -14,7 +14,7 @@ void Start () {
 
 
 // Each Play call restarts this object's clip from its beginning.
-if (Input.GetKey(KeyCode.F11)) {
+if (Input.GetKeyDown(KeyCode.F11)) {
 	
 	audio.Play();
 }

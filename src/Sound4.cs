@@ -14,7 +14,7 @@ void Start () {
 
 
 // F12 is the last of the five function-key sound triggers.
-if (Input.GetKey(KeyCode.F12)) {
+if (Input.GetKeyDown(KeyCode.F12)) {
 	
 	audio.Play();
 }

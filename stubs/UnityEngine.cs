@@ -85,6 +85,8 @@ namespace UnityEngine {
 	public static class Input {
 		// The keys held in this frame, by Unity's names ("v", "f8"); the start fills it.
 		public static HashSet<string> keys = new HashSet<string>();
+		// The keys held in the frame before; the start moves keys here before it fills them anew.
+		public static HashSet<string> lastKeys = new HashSet<string>();
 
 		public static bool GetKey(string name) {
 			return keys.Contains(name);
@@ -92,6 +94,15 @@ namespace UnityEngine {
 
 		public static bool GetKey(KeyCode key) {
 			return GetKey(key.ToString().ToLower());
+		}
+
+		// True only in the frame in which the key goes down.
+		public static bool GetKeyDown(string name) {
+			return keys.Contains(name) && !lastKeys.Contains(name);
+		}
+
+		public static bool GetKeyDown(KeyCode key) {
+			return GetKeyDown(key.ToString().ToLower());
 		}
 	}
 }

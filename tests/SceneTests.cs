@@ -83,6 +83,10 @@ public class SceneTests {
 	public void EachFunctionKeyPlaysItsOwnSoundAndNoOther(string key, string sound) {
 		scene.Frame(key);
 		foreach (GameObject o in scene.objects) Assert.Equal(o.name == sound, Playing(o));
+		// As if the sound had ended: the key held on must not start it again.
+		scene.Find(sound).audio.isPlaying = false;
+		scene.Frame(key);
+		Assert.False(scene.Find(sound).audio.isPlaying);
 	}
 
 	[Fact]
