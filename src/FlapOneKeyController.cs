@@ -21,7 +21,7 @@ if (Input.GetKey("v")) {
 
 
 
-if (Input.GetKey("b")) {
+if (Input.GetKeyDown("b")) {
 	// Negative speed with time 1 plays the motion from the end.
 	animation["bügel1"].speed = -1;
 	animation["bügel1"].normalizedTime = 1; 

@@ -21,7 +21,7 @@ if (Input.GetKey("v")) {
 
 
 
-if (Input.GetKey("b")) {
+if (Input.GetKeyDown("b")) {
 	// Start from the end so the reversed clip runs back completely.
 	animation["bügel3"].speed = -1;
 	animation["bügel3"].normalizedTime = 1; 

@@ -22,7 +22,7 @@ if (Input.GetKey("v")) {
 
 
 
-if (Input.GetKey("b")) {
+if (Input.GetKeyDown("b")) {
 	animation["bügel2"].speed = -1;
 	animation["bügel2"].normalizedTime = 1; 
 	animation.Play();

@@ -21,7 +21,7 @@ if (Input.GetKey("v")) {
 
 
 
-if (Input.GetKey("b")) {
+if (Input.GetKeyDown("b")) {
 	// Time 1 marks the clip's end; reverse speed runs to zero.
 	animation["bügel auf"].speed = -1;
 	animation["bügel auf"].normalizedTime = 1; 

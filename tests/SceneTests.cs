@@ -26,7 +26,11 @@ public class SceneTests {
 		foreach (string flap in flaps) {
 			Assert.Equal(-1, State(flap).speed);
 			Assert.Equal(1, State(flap).normalizedTime);
+			// As the engine's clock would move it on: b held on must not reset it.
+			State(flap).normalizedTime = 0.5f;
 		}
+		scene.Frame("b");
+		foreach (string flap in flaps) Assert.Equal(0.5f, State(flap).normalizedTime);
 	}
 
 	[Theory]
